@@ -1,0 +1,9 @@
+using DAOInterfaces.Base;
+using Entities;
+
+namespace DAOInterfaces
+{
+    public interface IAccess_LevelDAO : IBaseDAO<Access_LevelEntity, int>
+    {
+    }
+}

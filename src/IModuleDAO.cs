@@ -1,0 +1,9 @@
+using DAOInterfaces.Base;
+using Entities;
+
+namespace DAOInterfaces
+{
+    public interface IModuleDAO : IBaseDAO<ModuleEntity, int>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using DAOInterfaces.Base;
+using Entities;
+
+namespace DAOInterfaces
+{
+    public interface IPatient_ClinicalRecordDAO : IBaseDAO<Patient_ClinicalRecordEntity, int>
+    {
+    }
+}
