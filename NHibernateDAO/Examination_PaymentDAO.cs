@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Linq;
+using DAOInterfaces;
+using Entities;
+using Entities.PrimaryKeys;
+
+namespace NHibernateDAO
+{
+    public class Examination_PaymentDAO : BaseDAO<Examination_PaymentEntity, Examination_PaymentPK>, IExamination_PaymentDAO
+    {
+        public int SumMoneyPaymentOfExamination(int axaminationID) => Where(e => e.Id.ExaminationId == axaminationID).Sum(e => e.Money);
+
+        public IList<Examination_PaymentEntity> SelectByPaymentRecordId(int PaymentId) => Where(e => e.Id.PaymentId == PaymentId);
+    }
+}
