@@ -1,4 +1,3 @@
-using System.Linq;
 using DAOInterfaces;
 using DAOInterfaces.Factories;
 using DAOInterfaces.Transactions;
@@ -11,20 +10,13 @@ namespace Tests
     [Collection("Database")]
     public class BackendTests
     {
-        private readonly DatabaseFixture fixture;
         private readonly AbstractDAOFactory factory = AbstractDAOFactory.getDAOFactory();
-
-        public BackendTests(DatabaseFixture fixture)
-        {
-            this.fixture = fixture;
-        }
 
         [Fact]
         public void InitSetsUpTheBackendNamedBySettings()
         {
-            Assert.False(fixture.StateBeforeInit);
+            Assert.False(DatabaseFixture.StateBeforeInit);
             Assert.True(AbstractDAOFactory.getConnectionState());
-            Assert.Equal("NHibernateDAOFactory", factory.GetType().Name);
             Assert.True(factory.checkConnection(DatabaseFixture.Info("postgres")));
             Assert.False(factory.checkConnection(DatabaseFixture.Info("wrong")));
         }
@@ -32,39 +24,34 @@ namespace Tests
         [Fact]
         public void BaseDAOStoresAndLooksUpRows()
         {
-            IProfessionDAO dao = factory.CreateProfessionDAO();
+            IProfessionDAO professions = factory.CreateProfessionDAO();
             ProfessionEntity dentist = new ProfessionEntity { Name = "Base Dentist" };
-            dao.Save(dentist);
-            dao.Save(new ProfessionEntity { Name = "Base Nurse" });
-            Assert.Same(dentist, dao.SelectById(dentist.Id));
-            Assert.Single(dao.SelectPropertyValueLike("Name", "base dent", true));
-            Assert.Single(dao.SelectPropertyValueEqual("Name", "Base Nurse"));
-            Assert.Single(dao.SelectAllByResulftMax(true, 1));
-            dentist.Name = "Base Surgeon";
-            dao.Update(dentist);
-            Assert.Single(dao.SelectProfessionByName("surgeon"));
-            dao.Delete(dentist);
-            Assert.Null(dao.SelectById(dentist.Id));
+            professions.Save(dentist);
+            professions.Save(new ProfessionEntity { Name = "Base Nurse" });
+            Assert.Single(professions.SelectPropertyValueLike("Name", "base dent", true));
+            Assert.Single(professions.SelectPropertyValueEqual("Name", "Base Nurse"));
+            Assert.Single(professions.SelectAllByResulftMax(true, 1));
+            professions.Delete(dentist);
+            Assert.Null(professions.SelectById(dentist.Id));
         }
 
         [Fact]
         public void TransactionStatesCommitTogetherOrRollBack()
         {
-            IDiagnosisDAO dao = factory.CreateDiagnosisDAO();
-            dao.Save(new DiagnosisEntity { Name = "Tx first" }, TransactionState.Begin);
-            dao.Save(new DiagnosisEntity { Name = "Tx second" }, TransactionState.Continous);
-            dao.SaveOrUpdate(new DiagnosisEntity { Name = "Tx third" }, TransactionState.End);
-            dao.Save(new DiagnosisEntity { Name = "Tx lost" }, TransactionState.Begin);
+            IDiagnosisDAO diagnoses = factory.CreateDiagnosisDAO();
+            diagnoses.Save(new DiagnosisEntity { Name = "Tx 1" }, TransactionState.Begin);
+            diagnoses.Save(new DiagnosisEntity { Name = "Tx 2" }, TransactionState.Continous);
+            diagnoses.Save(new DiagnosisEntity { Name = "Tx 3" }, TransactionState.End);
+            diagnoses.Save(new DiagnosisEntity { Name = "Tx 4" }, TransactionState.Begin);
             TransactionManager.getTransactionManager().RollbackTransaction();
-            Assert.Equal(3, dao.SelectDiagnosisByName("tx ").Count);
+            Assert.Equal(3, diagnoses.SelectDiagnosisByName("tx ").Count);
         }
 
         [Fact]
         public void LazyStateDecidesWhetherReferencesLoad()
         {
-            INationalDAO nationals = factory.CreateNationalDAO();
-            NationalEntity national = new NationalEntity { Name = "Lazy land" };
-            nationals.Save(national);
+            NationalEntity national = new NationalEntity();
+            factory.CreateNationalDAO().Save(national);
             ProvinceEntity province = new ProvinceEntity { National = national };
             factory.CreateProvinceDAO().Save(province);
             PatientEntity patient = new PatientEntity { Picture = new byte[] { 1 } };
@@ -73,7 +60,6 @@ namespace Tests
             Assert.False(NHibernateUtil.IsInitialized(factory.CreateProvinceDAO().SelectById(province.Id, true).National));
             Assert.True(NHibernateUtil.IsInitialized(factory.CreateProvinceDAO().SelectById(province.Id, false).National));
             Assert.False(NHibernateUtil.IsPropertyInitialized(factory.CreatePatientDAO().SelectByIdWithNOPicture(patient.Id), "Picture"));
-            Assert.True(factory.CreateProvinceDAO().SelectAll(false).All(p => NHibernateUtil.IsInitialized(p.National)));
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Tests
             return new ConnectInfo { ServerName = "localhost", DatabaseName = "clinic_test", UserName = "postgres", Password = password };
         }
 
-        public bool StateBeforeInit { get; private set; }
+        public static bool StateBeforeInit { get; private set; }
 
         public DatabaseFixture()
         {
