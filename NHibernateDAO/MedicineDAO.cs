@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DAOInterfaces;
 using Entities;
-using NHibernate;
 
 namespace NHibernateDAO
 {

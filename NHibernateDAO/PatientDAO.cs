@@ -3,7 +3,6 @@ using System.Linq;
 using DAOInterfaces;
 using Entities;
 using Entities.TOs;
-using NHibernate;
 
 namespace NHibernateDAO
 {
@@ -24,8 +23,8 @@ namespace NHibernateDAO
 
         public PatientEntity SelectAllNotPictureContainInsuranceByIdPatient(int id) => SelectById(id, false);
 
-        public IList<PatientSummaryEntity> getPatientSummary() => Session.Query<PatientEntity>()
-                .Select(e => new PatientSummaryEntity { Id = e.Id, FirstName = e.FirstName, LastName = e.LastName }).ToList();
+        public IList<PatientSummaryEntity> getPatientSummary()
+            => Session.Query<PatientEntity>().Select(e => new PatientSummaryEntity { Id = e.Id, FirstName = e.FirstName, LastName = e.LastName }).ToList();
 
         public IList<PatientEntity> SelectPatientWithNoPicture(int id, string lastname, string firstname, string idcard)
             => Where(e => (id == 0 || e.Id == id) && e.LastName.ToLower().Contains(lastname.ToLower())

@@ -154,7 +154,7 @@ namespace Tests
             additions.Save(new AdditionalPayrollEntity { Employee = employee, Date = new DateTime(2024, 4, 1), Money = 5 });
             Assert.True(factory.CreatePayrollDAO().CheckIsPayOfPayRoll(3, 2024, employee));
             Assert.Equal(10m, additions.SumAdditionalPayroll(employee, 3, 2024));
-            Assert.Equal(0m, factory.CreateSubtractPayrollDAO().SumSubtractPayroll(employee, 3, 2024));
+            Assert.Equal(0m, additions.SumAdditionalPayroll(employee, 5, 2024));
         }
 
         [Fact]

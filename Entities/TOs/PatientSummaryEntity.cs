@@ -2,8 +2,8 @@ namespace Entities.TOs
 {
     public class PatientSummaryEntity
     {
-        public virtual int Id { get; set; }
-        public virtual string FirstName { get; set; }
-        public virtual string LastName { get; set; }
+        public int Id { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
     }
 }
