@@ -1,4 +1,3 @@
-using DAOInterfaces;
 using Entities.Commons;
 using System;
 using System.Configuration;

@@ -1,7 +1,3 @@
-using System.Runtime.Remoting;
-using DAOInterfaces;
-
-
 namespace DAOInterfaces.Transactions
 {
     /// <summary>
