@@ -6,7 +6,7 @@ namespace NHibernateDAO
 {
     public class DiagnosisDAO : BaseDAO<DiagnosisEntity, int>, IDiagnosisDAO
     {
-        public IList<DiagnosisEntity> SelectDiagnosisByName(string txtNameSearchClinical)
-            => SelectPropertyValueLike("Name", txtNameSearchClinical, true);
+        public IList<DiagnosisEntity> SelectDiagnosisByName(string txtNameSearch)
+            => SelectPropertyValueLike("Name", txtNameSearch, true);
     }
 }

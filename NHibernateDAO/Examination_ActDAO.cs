@@ -19,8 +19,8 @@ namespace NHibernateDAO
         public IList<Examination_ActEntity> GetListExamine_Act_ByDateStatus(DateTime startDay, DateTime endDay, int status)
             => Where(e => e.Status == status && e.Date >= startDay && e.Date <= endDay);
 
-        public IList<Examination_ActEntity> GetListExamine_Act_ByDateStatusParamActId(DateTime startDay, DateTime endDay, int status, int idPramAct)
-            => Where(e => e.ParamAct.Id == idPramAct && e.Status == status && e.Date >= startDay && e.Date <= endDay);
+        public IList<Examination_ActEntity> GetListExamine_Act_ByDateStatusParamActId(DateTime startDay, DateTime endDay, int status, int idParamAct)
+            => Where(e => e.ParamAct.Id == idParamAct && e.Status == status && e.Date >= startDay && e.Date <= endDay);
 
         public IList<Examination_ActEntity> GetListExamine_ActbyStatus(int status) => Where(e => e.Status == status);
 

@@ -8,7 +8,7 @@ namespace NHibernateDAO
 {
     public class Examination_PaymentDAO : BaseDAO<Examination_PaymentEntity, Examination_PaymentPK>, IExamination_PaymentDAO
     {
-        public int SumMoneyPaymentOfExamination(int axaminationID) => Where(e => e.Id.ExaminationId == axaminationID).Sum(e => e.Money);
+        public int SumMoneyPaymentOfExamination(int examinationID) => Where(e => e.Id.ExaminationId == examinationID).Sum(e => e.Money);
 
         public IList<Examination_PaymentEntity> SelectByPaymentRecordId(int PaymentId) => Where(e => e.Id.PaymentId == PaymentId);
     }

@@ -6,6 +6,7 @@ namespace NHibernateDAO
 {
     public class PaymentRecordDAO : BaseDAO<PaymentRecordEntity, int>, IPaymentRecordDAO
     {
-        public IList<PaymentRecordEntity> SelectAllPaymentRecordByReceipt_expenseID(int i) => Where(e => e.Receipt_Expense.Id == i);
+        public IList<PaymentRecordEntity> SelectAllPaymentRecordByReceipt_expenseID(int receiptExpenseId)
+            => Where(e => e.Receipt_Expense.Id == receiptExpenseId);
     }
 }

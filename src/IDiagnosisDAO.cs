@@ -10,6 +10,6 @@ namespace DAOInterfaces
         /// <summary>
         /// Diagnosis search by name text.
         /// </summary>
-        IList<DiagnosisEntity> SelectDiagnosisByName(string txtNameSearchClinical);
+        IList<DiagnosisEntity> SelectDiagnosisByName(string txtNameSearch);
     }
 }

@@ -21,7 +21,7 @@ namespace DAOInterfaces
         /// status is a plain integer code that the storage layer interprets.
         /// </summary>
         IList<Examination_ActEntity> GetListExamine_Act_ByDateStatus(DateTime startDay, DateTime endDay, int status);
-        IList<Examination_ActEntity> GetListExamine_Act_ByDateStatusParamActId(DateTime startDay, DateTime endDay, int status, int idPramAct);
+        IList<Examination_ActEntity> GetListExamine_Act_ByDateStatusParamActId(DateTime startDay, DateTime endDay, int status, int idParamAct);
         IList<Examination_ActEntity> GetListExamine_ActbyStatus(int status);
         IList<Examination_ActEntity> SelectAllExamination_ActByParamActId(int id);
         IList<Examination_ActEntity> SelectAllExamination_ActByParamActIdStatus(int id,int status);

@@ -14,7 +14,7 @@ namespace DAOInterfaces
          /// <summary>
          /// Returns the total as an int, unlike the decimal payroll sums.
          /// </summary>
-         int SumMoneyPaymentOfExamination(int axaminationID);
+         int SumMoneyPaymentOfExamination(int examinationID);
          IList<Examination_PaymentEntity> SelectByPaymentRecordId(int PaymentId);
     }
 }

@@ -10,6 +10,6 @@ namespace DAOInterfaces
     /// </summary>
     public interface IPaymentRecordDAO : IBaseDAO<PaymentRecordEntity, int>
     {
-        IList<PaymentRecordEntity> SelectAllPaymentRecordByReceipt_expenseID(int i);
+        IList<PaymentRecordEntity> SelectAllPaymentRecordByReceipt_expenseID(int receiptExpenseId);
     }
 }
